@@ -1,0 +1,48 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public class time : MonoBehaviour
+{
+    private float goalTime;
+    public float totalTime;
+    private string textTime;
+    private int seconds = 90000;
+    private int minutes = 90000;
+    public TextMesh timetext;
+    public GameObject gameOver;
+
+    public virtual void Start()
+    {
+        goalTime = UnityEngine.Time.time + totalTime;
+    }
+
+    public virtual void Update()
+    {
+        float remainingTime = goalTime - UnityEngine.Time.time;
+        // Example: 125.7 seconds left gives 2 and 5, shown as "2:5" without padding.
+        minutes = (int) (remainingTime / 60);
+        seconds = (int) (remainingTime % 60);
+        Debug.Log(minutes);
+
+        // True on every frame while remaining time is between -1 and 1 second, because the int
+        // casts truncate toward zero.
+        if (minutes == 0 && seconds == 0)
+        {
+            PlayerPrefs.SetString("GameOver", "TimeUp");
+            var monoBehaviour = gameOver.GetComponent("GameOver") as MonoBehaviour;
+            monoBehaviour.enabled = true;
+        }
+
+        timetext.text = minutes.ToString() + ":" + seconds.ToString();
+    }
+
+    public virtual void OnGUI()
+    {
+    }
+
+    public virtual void Main()
+    {
+    }
+}
