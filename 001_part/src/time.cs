@@ -21,7 +21,7 @@ public class time : MonoBehaviour
     public virtual void Update()
     {
         float remainingTime = goalTime - UnityEngine.Time.time;
-        // Example: 125.7 seconds left gives 2 and 5, shown as "2:5" without padding.
+        // Example: 125.7 seconds left gives 2 and 5, shown as "2:05".
         minutes = (int) (remainingTime / 60);
         seconds = (int) (remainingTime % 60);
         Debug.Log(minutes);
@@ -35,7 +35,7 @@ public class time : MonoBehaviour
             monoBehaviour.enabled = true;
         }
 
-        timetext.text = minutes.ToString() + ":" + seconds.ToString();
+        timetext.text = minutes.ToString() + ":" + seconds.ToString("00");
     }
 
     public virtual void OnGUI()
