@@ -1,11 +1,11 @@
-// A plain stand-in for the Unity engine (and Boo's runtime): only the members that the scripts and example/Player.cs call.
+// A plain stand-in for Unity (and Boo's runtime), with only the members that this project calls.
 namespace Boo.Lang.Runtime { }
 
 namespace UnityEngine
 {
 	public class GameObject
 	{
-		public List<Component> components = new();
+		List<Component> components = new();
 		public Transform transform = new();
 
 		public T AddComponent<T>() where T : Component, new()
@@ -28,19 +28,13 @@ namespace UnityEngine
 		public T GetComponent<T>() => gameObject.GetComponent<T>();
 	}
 
-	public class MonoBehaviour : Component
-	{
-		public bool enabled = true;
-	}
+	public class MonoBehaviour : Component { public bool enabled = true; }
 
 	public class Renderer : Component { }
 
 	public class SpriteRenderer : Renderer { }
 
-	public class TextMesh : Component
-	{
-		public string text;
-	}
+	public class TextMesh : Component { public string text; }
 
 	public class Transform
 	{
@@ -54,7 +48,7 @@ namespace UnityEngine
 	{
 		public static Camera main = new();
 
-		// Nothing is drawn here, so there is no projection: the point comes back as it is.
+		// Nothing is drawn: no projection.
 		public Vector3 WorldToScreenPoint(Vector3 position) => position;
 	}
 
@@ -66,15 +60,9 @@ namespace UnityEngine
 		public static ScreenOrientation orientation;
 	}
 
-	public static class Time
-	{
-		public static float time;
-	}
+	public static class Time { public static float time; }
 
-	public static class Debug
-	{
-		public static void Log(object message) => Console.WriteLine(message);
-	}
+	public static class Debug { public static void Log(object message) => Console.WriteLine(message); }
 
 	public static class PlayerPrefs
 	{
@@ -89,7 +77,7 @@ namespace UnityEngine
 
 	public static class Input
 	{
-		// The name of the key that the host holds down this frame.
+		// The key that the host holds down this frame.
 		public static string keyDown;
 
 		public static bool GetKeyDown(KeyCode key) => keyDown == key.ToString();
