@@ -35,6 +35,6 @@ public class Tests
 	public void ClockCountsDownToTheGameOver()
 	{
 		Assert.Contains("\n2:05 ", Run("\n", "800", "480", "125.7", "0", "0"));
-		Assert.Matches("0:03 .*\n0\n0:02 .*\n0\n0:01 .*\n0\n0:00 .* \n0\n.* Game over: TimeUp\n$", Run("\n\n\n\n\n", "800", "480", "3", "0", "0"));
+		Assert.Matches("0:02 .*\n0\n0:01 .*\n0\n0:00 .* \n0\n0:00 .* \n0:00 .* Game over: TimeUp\n$", Run("\n\n\n\n\n", "800", "480", "2.5", "0", "0"));
 	}
 }

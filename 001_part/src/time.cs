@@ -26,10 +26,9 @@ public class time : MonoBehaviour
         seconds = (int) (remainingTime % 60);
         Debug.Log(minutes);
 
-        // True on every frame while remaining time is between -1 and 1 second, because the int
-        // casts truncate toward zero.
-        if (minutes == 0 && seconds == 0)
+        if (remainingTime <= 0)
         {
+            enabled = false;
             PlayerPrefs.SetString("GameOver", "TimeUp");
             var monoBehaviour = gameOver.GetComponent("GameOver") as MonoBehaviour;
             monoBehaviour.enabled = true;
